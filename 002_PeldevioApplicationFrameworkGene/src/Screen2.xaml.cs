@@ -30,7 +30,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// DataContext is set before InitializeComponent so bindings declared in the XAML, such
 			// as the rectangle's OneTime DesignBackgroundBrush fill, resolve against the globals
 			// instance when first evaluated.
-			this.DataContext = Runtime.GlobalsBase.Instance;
+			this.DataContext = Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.Instance;
 			this.InitializeComponent();
 			
 			// Must run after InitializeComponent, because it writes to m_Text1, which exists only

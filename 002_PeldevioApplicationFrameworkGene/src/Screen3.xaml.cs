@@ -29,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		public Screen3() {
 			// DataContext is set before InitializeComponent so the OneTime fill binding in the
 			// XAML sees the globals instance on first evaluation.
-			this.DataContext = Runtime.GlobalsBase.Instance;
+			this.DataContext = Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.Instance;
 			this.InitializeComponent();
 			
 			// Must follow InitializeComponent, which creates m_Text1.

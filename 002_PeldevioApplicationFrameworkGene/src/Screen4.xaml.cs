@@ -29,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		public Screen4() {
 			// DataContext precedes InitializeComponent so the OneTime fill binding resolves
 			// against the globals instance.
-			this.DataContext = Runtime.GlobalsBase.Instance;
+			this.DataContext = Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.Instance;
 			this.InitializeComponent();
 			
 			// Must follow InitializeComponent, which creates m_Text1.
