@@ -120,7 +120,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     }
 
     /// <summary>
-    /// A tag: its value is its data item's value, polled in its poll group; a value set is written to the data items.
+    /// A tag: its value is its data item's value, polled in its poll group; a value set is written to its data item.
     /// </summary>
     public class GlobalDataItem
     {
@@ -154,40 +154,35 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     }
 
     /// <summary>
-    /// One element of a tag, linked to the data item of each controller named; the first one is read.
+    /// One element of a tag, linked to the data item of the first controller named.
     /// </summary>
     public class GlobalDataSubItem
     {
-        private readonly string[] m_ControllerNames;
-        private readonly string[] m_DataItemNames;
-        private readonly List<KeyValuePair<DataSourceContainer, DataItem>> m_Links = new List<KeyValuePair<DataSourceContainer, DataItem>>();
+        private readonly string m_ControllerName;
+        private readonly string m_DataItemName;
+        private DataSourceContainer m_Container;
+        private DataItem m_DataItem;
 
         public GlobalDataSubItem(GlobalDataItem parent, int index, string[] controllerNames, string[] dataItemNames)
         {
-            m_ControllerNames = controllerNames;
-            m_DataItemNames = dataItemNames;
+            m_ControllerName = controllerNames[0];
+            m_DataItemName = dataItemNames[0];
         }
 
         internal void Connect(Func<string, DataSourceContainer> containerOf)
         {
-            for (int i = 0; i < m_ControllerNames.Length; i++)
-            {
-                DataSourceContainer container = containerOf(m_ControllerNames[i]);
-                m_Links.Add(new KeyValuePair<DataSourceContainer, DataItem>(container, container.DataItems.First(item => item.Name == m_DataItemNames[i])));
-            }
+            m_Container = containerOf(m_ControllerName);
+            m_DataItem = m_Container.DataItems.First(item => item.Name == m_DataItemName);
         }
 
         internal object Read()
         {
-            return m_Links[0].Key.Read(m_Links[0].Value);
+            return m_Container.Read(m_DataItem);
         }
 
         internal void Write(object value)
         {
-            foreach (KeyValuePair<DataSourceContainer, DataItem> link in m_Links)
-            {
-                link.Key.Write(link.Value, value);
-            }
+            m_Container.Write(m_DataItem, value);
         }
     }
 

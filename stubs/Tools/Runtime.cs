@@ -179,14 +179,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
 
         public static void ManageUnhandledException(Exception exception, bool isTerminating)
         {
-            if (isTerminating)
-            {
-                m_Log.Fatal("Unhandled exception", exception);
-            }
-            else
-            {
-                m_Log.Error("Unhandled exception", exception);
-            }
+            m_Log.Fatal("Unhandled exception", exception);
             Console.Error.WriteLine(exception);
         }
 
