@@ -213,9 +213,6 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
     /// </summary>
     public class ControledRequestForShutdownException : Exception
     {
-        public ControledRequestForShutdownException(string message) : base(message)
-        {
-        }
     }
 
     public class ProjectSettings
