@@ -69,16 +69,16 @@ namespace Peldevio.ApplicationFramework.Generated
             #region call begin init
             #endregion
             #region Attributes Assignments
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).AcknowledgeTime = default(Nullable<System.DateTime>);
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).ActiveTime = default(Nullable<System.DateTime>);
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).AlarmGroupName = "";
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).AlarmGroupText = "";
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).Count = 0;
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).DisplayText = "";
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).InActiveTime = default(Nullable<System.DateTime>);
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).NormalTime = default(Nullable<System.DateTime>);
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.@DatabaseEvent).State = Peldevio.ApplicationFramework.Interfaces.AlarmState.@Normal;
-            this.@DatabaseEvent.TableName = "AlarmServer";
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).AcknowledgeTime = default(Nullable<System.DateTime>);
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).ActiveTime = default(Nullable<System.DateTime>);
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).AlarmGroupName = "";
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).AlarmGroupText = "";
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).Count = 0;
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).DisplayText = "";
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).InActiveTime = default(Nullable<System.DateTime>);
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).NormalTime = default(Nullable<System.DateTime>);
+            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).State = Peldevio.ApplicationFramework.Interfaces.AlarmState.Normal;
+            this.DatabaseEvent.TableName = "AlarmServer";
             #endregion
             
             #region call child InitializeComponent

@@ -101,7 +101,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // Reads PLC address "D6" as a REAL; the remaining numeric arguments are passed to the
             // DataItem constructor as they stand.
-            this.@DataItem1 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem1", "D6", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.@REAL, ((short)(1)), 0, 1, ((short)(0)), false);
+            this.DataItem1 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem1", "D6", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.REAL, ((short)(1)), 0, 1, ((short)(0)), false);
         }
         /// <summary>
         /// The container is opened for initialisation before its item, and EndInit closes them in
@@ -110,14 +110,14 @@ namespace Peldevio.ApplicationFramework.Generated
         private void InitializeBeginInits()
         {
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.@DataItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DataItem1)).BeginInit();
         }
         /// <summary>
         /// The item ends before the container, so the container's EndInit sees a completed item.
         /// </summary>
         private void InitializeEndInits()
         {
-            ((System.ComponentModel.ISupportInitialize)(this.@DataItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DataItem1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
         /// <summary>
@@ -125,14 +125,14 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void InitializeObjects()
         {
-            this.@DataItems.Add(this.@DataItem1);
+            this.DataItems.Add(this.DataItem1);
             // Driver and server identifiers must match the names registered by RegisterDrivers at
             // startup.
-            this.@Driver = "Delta_DVP_Pre2.Delta_DVP_Pre2.1";
-            this.@Node = "";
-            this.@Servername = "Beijer.InprocessPeldevio.1";
-            this.@TargetInfoString = "iXDeveloper;WinXP;Beijer;PC;PC;";
-            this.@Url = "";
+            this.Driver = "Delta_DVP_Pre2.Delta_DVP_Pre2.1";
+            this.Node = "";
+            this.Servername = "Beijer.InprocessPeldevio.1";
+            this.TargetInfoString = "iXDeveloper;WinXP;Beijer;PC;PC;";
+            this.Url = "";
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         void ApplyLanguageInternal()

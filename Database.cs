@@ -64,7 +64,7 @@ namespace Peldevio.ApplicationFramework.Generated
             #region call begin init
             #endregion
             #region Attributes Assignments
-            this.@DatabaseFileName = "C:\\Users\\Operator\\Documents\\iX Developer 2 Projects\\Alarm\\Database.sdf";
+            this.DatabaseFileName = "C:\\Users\\Operator\\Documents\\iX Developer 2 Projects\\Alarm\\Database.sdf";
             #endregion
             
             #region call end init

@@ -70,19 +70,19 @@ namespace Peldevio.ApplicationFramework.Generated
             m_ProjectSettings.StartupLocation = new System.Drawing.Point(0, 0);
             m_ProjectSettings.MaximizeOnStartup = false;
             m_ProjectSettings.MainScreenSize = new System.Drawing.Size(800, 600);
-            m_ProjectSettings.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.@ThickResizeFrame;
+            m_ProjectSettings.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.ThickResizeFrame;
             // The input delay is in milliseconds, so 2000 is two seconds.
             m_ProjectSettings.InputDelay = 2000;
             m_ProjectSettings.IsOnScreenKeyboardEnabled = true;
             m_ProjectSettings.KeyboardLayoutName = "US";
-            m_ProjectSettings.TerminalGroup = Peldevio.ApplicationFramework.Interfaces.TerminalGroup.@A;
+            m_ProjectSettings.TerminalGroup = Peldevio.ApplicationFramework.Interfaces.TerminalGroup.A;
             m_SystemSettings.AutomaticallyTurnOfBacklight = false;
             // The timeout is unused while automatic backlight switch-off is false.
             m_SystemSettings.BacklightTimeout = 900.0;
             m_SystemSettings.KeepBacklightOnIfNotifierWindowIsVisible = false;
             // An empty dictionary configures no serial port modes.
-            System.Collections.Generic.Dictionary<Peldevio.ApplicationFramework.Interfaces.ComPort, Peldevio.ApplicationFramework.Interfaces.PortMode> @__comportmodes = new System.Collections.Generic.Dictionary<Peldevio.ApplicationFramework.Interfaces.ComPort, Peldevio.ApplicationFramework.Interfaces.PortMode>();
-            m_SystemSettings.ComPortModes = @__comportmodes;
+            System.Collections.Generic.Dictionary<Peldevio.ApplicationFramework.Interfaces.ComPort, Peldevio.ApplicationFramework.Interfaces.PortMode> __comportmodes = new System.Collections.Generic.Dictionary<Peldevio.ApplicationFramework.Interfaces.ComPort, Peldevio.ApplicationFramework.Interfaces.PortMode>();
+            m_SystemSettings.ComPortModes = __comportmodes;
             m_SystemSettings.KeyBeep = true;
             m_SystemSettings.TimeZoneDisplayName = "";
             m_SystemSettings.RegionLCID = 0;
@@ -122,7 +122,7 @@ namespace Peldevio.ApplicationFramework.Generated
             get
             {
                 // Returns the adapter of the screen, which Main hands to the run loop.
-                return GetScreenObject<Screen1>().@Adapter;
+                return GetScreenObject<Screen1>().Adapter;
             }
         }
         
@@ -228,7 +228,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.IsCompiledForCE = false;
             // Instance must exist before tools load, because the later calls cast Instance to
             // Globals.
-            Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.@Instance = new Globals();
+            Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.Instance = new Globals();
             try
             {
                 // Arguments are stored before LoadTools so that OnToolAdded can pass them on when
@@ -237,10 +237,10 @@ namespace Peldevio.ApplicationFramework.Generated
                 m_ToolManager.OnToolAdded += new System.EventHandler(OnToolAdded);
                 m_ToolManager.LoadTools();
                 SetRenderingMode();
-                Peldevio.ApplicationFramework.Interfaces.INativeAPI @__nativeAPi = GetService<Peldevio.ApplicationFramework.Interfaces.IPlatformFactoryService>().Create<Peldevio.ApplicationFramework.Interfaces.INativeAPI>();
+                Peldevio.ApplicationFramework.Interfaces.INativeAPI __nativeAPi = GetService<Peldevio.ApplicationFramework.Interfaces.IPlatformFactoryService>().Create<Peldevio.ApplicationFramework.Interfaces.INativeAPI>();
                 // Win32 error 183 after creating the mutex means another instance already holds
                 // it, so setup and the run loop are skipped but the shutdown steps still run.
-                CreateMutex(@__nativeAPi);
+                CreateMutex(__nativeAPi);
                 // mutex is already running -> we must not start the application again
                 if ((System.Runtime.InteropServices.Marshal.GetLastWin32Error() != 183))
                 {
@@ -251,7 +251,7 @@ namespace Peldevio.ApplicationFramework.Generated
                     ((Globals)(Instance)).ConfigureFtpServer();
                     ((Globals)(Instance)).StartVncServerCe();
                     // we want to ensure that we get enough CPU time in the application
-                    @__nativeAPi.CeSetThreadQuantum(new System.IntPtr(65), 25);
+                    __nativeAPi.CeSetThreadQuantum(new System.IntPtr(65), 25);
                     InterpreterArguments(args);
                     // Set before drivers are registered and the application initialises.
                     ExecutablePath = typeof(Globals).Module.FullyQualifiedName;
