@@ -69,15 +69,15 @@ namespace Peldevio.ApplicationFramework.Generated
             #region call begin init
             #endregion
             #region Attributes Assignments
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).AcknowledgeTime = default(Nullable<System.DateTime>);
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).ActiveTime = default(Nullable<System.DateTime>);
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).AlarmGroupName = "";
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).AlarmGroupText = "";
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).Count = 0;
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).DisplayText = "";
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).InActiveTime = default(Nullable<System.DateTime>);
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).NormalTime = default(Nullable<System.DateTime>);
-            ((Peldevio.ApplicationFramework.Tools.Alarm.AlarmEventLight)this.DatabaseEvent).State = Peldevio.ApplicationFramework.Interfaces.AlarmState.Normal;
+            this.DatabaseEvent.AcknowledgeTime = default(Nullable<System.DateTime>);
+            this.DatabaseEvent.ActiveTime = default(Nullable<System.DateTime>);
+            this.DatabaseEvent.AlarmGroupName = "";
+            this.DatabaseEvent.AlarmGroupText = "";
+            this.DatabaseEvent.Count = 0;
+            this.DatabaseEvent.DisplayText = "";
+            this.DatabaseEvent.InActiveTime = default(Nullable<System.DateTime>);
+            this.DatabaseEvent.NormalTime = default(Nullable<System.DateTime>);
+            this.DatabaseEvent.State = Peldevio.ApplicationFramework.Interfaces.AlarmState.Normal;
             this.DatabaseEvent.TableName = "AlarmServer";
             #endregion
             

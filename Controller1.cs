@@ -101,7 +101,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // Reads PLC address "D6" as a REAL; the remaining numeric arguments are passed to the
             // DataItem constructor as they stand.
-            this.DataItem1 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem1", "D6", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.REAL, ((short)(1)), 0, 1, ((short)(0)), false);
+            this.DataItem1 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem1", "D6", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.REAL, 1, 0, 1, 0, false);
         }
         /// <summary>
         /// The container is opened for initialisation before its item, and EndInit closes them in

@@ -81,8 +81,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_SystemSettings.BacklightTimeout = 900.0;
             m_SystemSettings.KeepBacklightOnIfNotifierWindowIsVisible = false;
             // An empty dictionary configures no serial port modes.
-            System.Collections.Generic.Dictionary<Peldevio.ApplicationFramework.Interfaces.ComPort, Peldevio.ApplicationFramework.Interfaces.PortMode> __comportmodes = new System.Collections.Generic.Dictionary<Peldevio.ApplicationFramework.Interfaces.ComPort, Peldevio.ApplicationFramework.Interfaces.PortMode>();
-            m_SystemSettings.ComPortModes = __comportmodes;
+            m_SystemSettings.ComPortModes = new System.Collections.Generic.Dictionary<Peldevio.ApplicationFramework.Interfaces.ComPort, Peldevio.ApplicationFramework.Interfaces.PortMode>();
             m_SystemSettings.KeyBeep = true;
             m_SystemSettings.TimeZoneDisplayName = "";
             m_SystemSettings.RegionLCID = 0;
@@ -226,8 +225,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 System.Threading.Thread.Sleep(1000);
             }
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.IsCompiledForCE = false;
-            // Instance must exist before tools load, because the later calls cast Instance to
-            // Globals.
+            // Instance must exist before tools load, because the later calls go through it.
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.Instance = new Globals();
             try
             {
@@ -237,21 +235,21 @@ namespace Peldevio.ApplicationFramework.Generated
                 m_ToolManager.OnToolAdded += new System.EventHandler(OnToolAdded);
                 m_ToolManager.LoadTools();
                 SetRenderingMode();
-                Peldevio.ApplicationFramework.Interfaces.INativeAPI __nativeAPi = GetService<Peldevio.ApplicationFramework.Interfaces.IPlatformFactoryService>().Create<Peldevio.ApplicationFramework.Interfaces.INativeAPI>();
+                Peldevio.ApplicationFramework.Interfaces.INativeAPI nativeApi = GetService<Peldevio.ApplicationFramework.Interfaces.IPlatformFactoryService>().Create<Peldevio.ApplicationFramework.Interfaces.INativeAPI>();
                 // Win32 error 183 after creating the mutex means another instance already holds
                 // it, so setup and the run loop are skipped but the shutdown steps still run.
-                CreateMutex(__nativeAPi);
+                CreateMutex(nativeApi);
                 // mutex is already running -> we must not start the application again
                 if ((System.Runtime.InteropServices.Marshal.GetLastWin32Error() != 183))
                 {
-                    ((Globals)(Instance)).SetBeShellMenuPassword();
-                    ((Globals)(Instance)).SetScreenOrientation();
-                    ((Globals)(Instance)).SetSerialPortMode();
-                    ((Globals)(Instance)).SetKeyBeep();
-                    ((Globals)(Instance)).ConfigureFtpServer();
-                    ((Globals)(Instance)).StartVncServerCe();
+                    Instance.SetBeShellMenuPassword();
+                    Instance.SetScreenOrientation();
+                    Instance.SetSerialPortMode();
+                    Instance.SetKeyBeep();
+                    Instance.ConfigureFtpServer();
+                    Instance.StartVncServerCe();
                     // we want to ensure that we get enough CPU time in the application
-                    __nativeAPi.CeSetThreadQuantum(new System.IntPtr(65), 25);
+                    nativeApi.CeSetThreadQuantum(new System.IntPtr(65), 25);
                     InterpreterArguments(args);
                     // Set before drivers are registered and the application initialises.
                     ExecutablePath = typeof(Globals).Module.FullyQualifiedName;

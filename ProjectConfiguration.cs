@@ -68,17 +68,14 @@ namespace Peldevio.ApplicationFramework.Generated
             #region call begin init
             #endregion
             #region Attributes Assignments
-            Peldevio.ApplicationFramework.Tools.ProjectConfiguration.FontSettings __FontOfUISettings = new Peldevio.ApplicationFramework.Tools.ProjectConfiguration.FontSettings();
-            Peldevio.ApplicationFramework.Tools.ProjectConfiguration.FontSettings __FontOfTitleFont = new Peldevio.ApplicationFramework.Tools.ProjectConfiguration.FontSettings();
             base.UISettings.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(187, 187, 187), System.Drawing.Color.White, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopDown);
             base.UISettings.ControlBackground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.Black, System.Drawing.Color.FromArgb(76, 76, 76), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopDown);
             base.UISettings.ControlForeground = System.Drawing.Color.White;
-            base.UISettings.Font = __FontOfUISettings;
+            base.UISettings.Font = new Peldevio.ApplicationFramework.Tools.ProjectConfiguration.FontSettings();
             base.UISettings.Foreground = System.Drawing.Color.Black;
             base.UISettings.ListItemHeight = 35;
             base.UISettings.MessageBoxDelay = System.TimeSpan.Parse("00:00:20");
-            __FontOfTitleFont.SizePixels = 22;
-            base.UISettings.TitleFont = __FontOfTitleFont;
+            base.UISettings.TitleFont = new Peldevio.ApplicationFramework.Tools.ProjectConfiguration.FontSettings { SizePixels = 22 };
             #endregion
             
             #region call end init

@@ -61,14 +61,10 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// </summary>
 		protected override AliasInstancesCF CreateInstanceData()
 		{
-			AliasInstancesCF aliasInstancesCFs = new AliasInstancesCF();
-
 			List<AliasInstanceCF> aliasInstances = new List<AliasInstanceCF>(1);
 			aliasInstances.Add(this.CreateInstanceData_Default());
 
-			aliasInstancesCFs.Instances = aliasInstances.ToArray();
-			
-			return aliasInstancesCFs;
+			return new AliasInstancesCF { Instances = aliasInstances.ToArray() };
 		}
 
 		private AliasInstanceCF CreateInstanceData_Default()

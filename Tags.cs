@@ -173,7 +173,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// name. That name must match PollGroup1.Name set in InitializeObjects. PollGroup1
 			// itself is created on the next line, so the link is resolved by name only, not by
 			// reference.
-			this.analog01 = new Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem("analog01", BEDATATYPE.DT_INTEGER2, ((short)(1)), ((double)(0)), ((double)(1)), ((short)(0)), false, "Value Change", Peldevio.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, BEDATATYPE.DT_DEFAULT, null, ((short)(1)));
+			this.analog01 = new Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem("analog01", BEDATATYPE.DT_INTEGER2, 1, 0, 1, 0, false, "Value Change", Peldevio.ApplicationFramework.Interfaces.AccessRights.ReadWrite, "PollGroup1", false, false, BEDATATYPE.DT_DEFAULT, null, 1);
 			this.PollGroup1 = new Peldevio.ApplicationFramework.Tools.OpcClient.PollGroup();
 			this.PollGroup2 = new Peldevio.ApplicationFramework.Tools.OpcClient.PollGroup();
 			this.PollGroup3 = new Peldevio.ApplicationFramework.Tools.OpcClient.PollGroup();
