@@ -100,8 +100,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			// in the active language.
 			m_Text1.Text = resourceManager.GetText("Screen2.Text1.Text", @"محصول 1");
 			
-			// Resources are applied to the window after the explicit title assignment, so any
-			// window-level resource for the title takes effect last.
+			// Resources are applied to the window after the text assignment, so any
+			// window-level resource, such as the title, takes effect last.
 			MultiLanguageExtension.ApplyResourcesOnWindow(this);
 		}
 		
@@ -111,7 +111,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		[EditorBrowsable( EditorBrowsableState.Never )]
 		protected override void ApplyLanguage()
 		{
-			// The title is refreshed before the base class, keeping the same order as at
+			// The text is refreshed before the base class, keeping the same order as at
 			// construction.
 			ApplyLanguageInternal();
 			base.ApplyLanguage();

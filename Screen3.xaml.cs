@@ -97,7 +97,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// The literal is the fallback shown when no translation exists for this key.
 			m_Text1.Text = resourceManager.GetText("Screen3.Text1.Text", @"محصول 2");
 			
-			// Applied after the explicit title, so window-level resources are the last to be
+			// Applied after the text, so window-level resources are the last to be
 			// written.
 			MultiLanguageExtension.ApplyResourcesOnWindow(this);
 		}

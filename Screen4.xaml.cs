@@ -98,7 +98,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// key.
 			m_Text1.Text = resourceManager.GetText("Screen4.Text1.Text", @"محصول 3");
 			
-			// Applied after the explicit title, so window-level resources are written last.
+			// Applied after the text, so window-level resources are written last.
 			MultiLanguageExtension.ApplyResourcesOnWindow(this);
 		}
 		
